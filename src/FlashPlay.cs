@@ -52,12 +52,9 @@ namespace Flashplayer.NET
             this.HighQualityToolStripMenuItem1.Checked = true;
         }
 
-        /// <summary>
-        /// CheckOnClick toggles the clicked item, so clicking the checked level again unchecks it
-        /// while the quality setting stays High.
-        /// </summary>
         private void HighQualityToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            this.HighQualityToolStripMenuItem1.Checked = true;
             this.MediumQualityToolStripMenuItem1.Checked = false;
             this.LowQualityToolStripMenuItem1.Checked = false;
             // Quality takes a number and Quality2 a name; both are set so the two properties name
@@ -75,6 +72,7 @@ namespace Flashplayer.NET
 
         private void LowQualityToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            this.LowQualityToolStripMenuItem1.Checked = true;
             this.HighQualityToolStripMenuItem1.Checked = false;
             this.MediumQualityToolStripMenuItem1.Checked = false;
             this.AxShockwaveFlash1.Quality = 5;
@@ -83,6 +81,7 @@ namespace Flashplayer.NET
 
         private void MediumQualityToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            this.MediumQualityToolStripMenuItem1.Checked = true;
             this.HighQualityToolStripMenuItem1.Checked = false;
             this.LowQualityToolStripMenuItem1.Checked = false;
             this.AxShockwaveFlash1.Quality = 3;
