@@ -215,7 +215,7 @@ namespace Flashplayer.NET
             this.AxShockwaveFlash1.TabIndex = 2;
             this.OpenFileDialog1.FileName = "Please choose a video...";
             this.OpenFileDialog1.Filter = "Shockwave Flash File (*.swf)|*.swf|Flash Video (*.flv)|*.flv|All Files (*.*)|*.*";
-            this.OpenFileDialog1.InitialDirectory = "My Documents";
+            this.OpenFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             this.RefreshToolStripMenuItem.Name = "RefreshToolStripMenuItem";
             this.RefreshToolStripMenuItem.Size = new Size(0x98, 0x16);
             this.RefreshToolStripMenuItem.Text = "Re&fresh";
