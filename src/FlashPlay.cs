@@ -75,7 +75,7 @@ namespace Flashplayer.NET
             this.LowQualityToolStripMenuItem1.Checked = true;
             this.HighQualityToolStripMenuItem1.Checked = false;
             this.MediumQualityToolStripMenuItem1.Checked = false;
-            this.AxShockwaveFlash1.Quality = 5;
+            this.AxShockwaveFlash1.Quality = 0;
             this.AxShockwaveFlash1.Quality2 = "Low";
         }
 
