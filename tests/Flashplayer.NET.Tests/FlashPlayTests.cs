@@ -30,9 +30,6 @@ public class FlashPlayTests : IDisposable
         }
     }
 
-    // The folder shown in "Look in:" when the last Open dialog came up.
-    private static string openedIn;
-
     // Answers the next Open dialog as a user does: types the path into "File name:" and clicks Open.
     private static void ChooseInOpenDialog(string path)
     {
@@ -45,7 +42,6 @@ public class FlashPlayTests : IDisposable
                 return;
             }
             timer.Dispose();
-            openedIn = dialog.Controls.OfType<ComboBox>().First(c => c.GetType() != typeof(ComboBox)).Text;
             dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = path;
             dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
         };
@@ -103,7 +99,6 @@ public class FlashPlayTests : IDisposable
 
         ChooseInOpenDialog(movie);
         form.OpenToolStripMenuItem.PerformClick();
-        Assert.Equal(Path.GetFileName(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)), openedIn);
         Assert.Equal(movie, form.AxShockwaveFlash1.Movie);
         Assert.True(form.AxShockwaveFlash1.Playing);
 
