@@ -121,8 +121,7 @@ namespace Flashplayer.NET
             this.MenuStrip1.SuspendLayout();
             ((ISupportInitialize)this.AxShockwaveFlash1).BeginInit();
             base.SuspendLayout();
-            ToolStripItem[] items = new ToolStripItem[] { this.ToolStripStatusLabel2 };
-            this.StatusStrip1.Items.AddRange(items);
+            this.StatusStrip1.Items.AddRange(new ToolStripItem[] { this.ToolStripStatusLabel2 });
             this.StatusStrip1.Location = new Point(0, 0x1dc);
             this.StatusStrip1.Name = "StatusStrip1";
             this.StatusStrip1.Size = new Size(630, 0x16);
@@ -131,15 +130,13 @@ namespace Flashplayer.NET
             this.ToolStripStatusLabel2.Name = "ToolStripStatusLabel2";
             this.ToolStripStatusLabel2.Size = new Size(0x26, 0x11);
             this.ToolStripStatusLabel2.Text = "Ready";
-            ToolStripItem[] itemArray2 = new ToolStripItem[] { this.FileToolStripMenuItem, this.EditToolStripMenuItem, this.ControlToolStripMenuItem, this.HelpToolStripMenuItem };
-            this.MenuStrip1.Items.AddRange(itemArray2);
+            this.MenuStrip1.Items.AddRange(new ToolStripItem[] { this.FileToolStripMenuItem, this.EditToolStripMenuItem, this.ControlToolStripMenuItem, this.HelpToolStripMenuItem });
             this.MenuStrip1.Location = new Point(0, 0);
             this.MenuStrip1.Name = "MenuStrip1";
             this.MenuStrip1.Size = new Size(630, 0x18);
             this.MenuStrip1.TabIndex = 1;
             this.MenuStrip1.Text = "MenuStrip1";
-            ToolStripItem[] itemArray3 = new ToolStripItem[] { this.OpenToolStripMenuItem, this.ToolStripSeparator3, this.ExitToolStripMenuItem };
-            this.FileToolStripMenuItem.DropDownItems.AddRange(itemArray3);
+            this.FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.OpenToolStripMenuItem, this.ToolStripSeparator3, this.ExitToolStripMenuItem });
             this.FileToolStripMenuItem.Name = "FileToolStripMenuItem";
             this.FileToolStripMenuItem.Size = new Size(0x23, 20);
             this.FileToolStripMenuItem.Text = "&File";
@@ -151,8 +148,7 @@ namespace Flashplayer.NET
             this.ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
             this.ExitToolStripMenuItem.Size = new Size(0x7b, 0x16);
             this.ExitToolStripMenuItem.Text = "E&xit";
-            ToolStripItem[] itemArray4 = new ToolStripItem[] { this.HighQualityToolStripMenuItem1, this.MediumQualityToolStripMenuItem1, this.LowQualityToolStripMenuItem1 };
-            this.EditToolStripMenuItem.DropDownItems.AddRange(itemArray4);
+            this.EditToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.HighQualityToolStripMenuItem1, this.MediumQualityToolStripMenuItem1, this.LowQualityToolStripMenuItem1 });
             this.EditToolStripMenuItem.Name = "EditToolStripMenuItem";
             this.EditToolStripMenuItem.Size = new Size(0x25, 20);
             this.EditToolStripMenuItem.Text = "&Edit";
@@ -168,8 +164,7 @@ namespace Flashplayer.NET
             this.LowQualityToolStripMenuItem1.Name = "LowQualityToolStripMenuItem1";
             this.LowQualityToolStripMenuItem1.Size = new Size(0x9e, 0x16);
             this.LowQualityToolStripMenuItem1.Text = "&Low Quality";
-            ToolStripItem[] itemArray5 = new ToolStripItem[] { this.PlayToolStripMenuItem, this.StopToolStripMenuItem, this.ToolStripSeparator1, this.RefreshToolStripMenuItem, this.RewindToolStripMenuItem, this.ToolStripSeparator7, this.LoopToolStripMenuItem };
-            this.ControlToolStripMenuItem.DropDownItems.AddRange(itemArray5);
+            this.ControlToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.PlayToolStripMenuItem, this.StopToolStripMenuItem, this.ToolStripSeparator1, this.RefreshToolStripMenuItem, this.RewindToolStripMenuItem, this.ToolStripSeparator7, this.LoopToolStripMenuItem });
             this.ControlToolStripMenuItem.Name = "ControlToolStripMenuItem";
             this.ControlToolStripMenuItem.Size = new Size(0x36, 20);
             this.ControlToolStripMenuItem.Text = "&Control";
@@ -190,8 +185,7 @@ namespace Flashplayer.NET
             this.LoopToolStripMenuItem.Name = "LoopToolStripMenuItem";
             this.LoopToolStripMenuItem.Size = new Size(0x98, 0x16);
             this.LoopToolStripMenuItem.Text = "L&oop";
-            ToolStripItem[] itemArray6 = new ToolStripItem[] { this.CheckForUpdatesToolStripMenuItem, this.AboutAdobeFlashPlayerToolStripMenuItem, this.ToolStripSeparator5, this.AboutFlashplayerNETToolStripMenuItem };
-            this.HelpToolStripMenuItem.DropDownItems.AddRange(itemArray6);
+            this.HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.CheckForUpdatesToolStripMenuItem, this.AboutAdobeFlashPlayerToolStripMenuItem, this.ToolStripSeparator5, this.AboutFlashplayerNETToolStripMenuItem });
             this.HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
             this.HelpToolStripMenuItem.Size = new Size(40, 20);
             this.HelpToolStripMenuItem.Text = "&Help";
